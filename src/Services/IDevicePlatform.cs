@@ -1,0 +1,10 @@
+namespace Dordenor.Sdk.Abstractions.Services
+{
+    public interface IDevicePlatform
+    {
+        /// <summary>
+        /// Codename identifying the running platform.
+        /// </summary>
+        string PlatformCodename { get; }
+    }
+}
