@@ -158,6 +158,18 @@ namespace Dordenor.Sdk.Abstractions.Data
         }
 
         /// <summary>
+        /// Clear raises Reset, which carries no OldItems, so the items are unsubscribed here.
+        /// </summary>
+        protected override void ClearItems()
+        {
+            foreach (T item in Items)
+                if (item is INotifyPropertyChanged notify)
+                    notify.PropertyChanged -= ItemPropertyChanged;
+
+            base.ClearItems();
+        }
+
+        /// <summary>
         /// Turns an item property change into a Replace event at the item's current index. For
         /// example, a change to the item at index 2 gives Replace(sender, sender, 2). Because the
         /// item is both new and old, OnCollectionChanged adds and then removes the handler, which
