@@ -45,11 +45,8 @@ namespace Dordenor.Sdk.Abstractions.Data
 
         public new bool Contains(T item)
         {
-            bool contains;
             lock (locker)
-                contains = base.Contains(item);
-
-            return contains;
+                return base.Contains(item);
         }
 
         public new void CopyTo(T[] array, int arrayIndex)
@@ -69,19 +66,14 @@ namespace Dordenor.Sdk.Abstractions.Data
 
         public new bool Remove(T item)
         {
-            bool removed;
             lock (locker)
-                removed = base.Remove(item);
-
-            return removed;
+                return base.Remove(item);
         }
 
         public new int IndexOf(T item)
         {
-            int index;
             lock (locker)
-                index = base.IndexOf(item);
-            return index;
+                return base.IndexOf(item);
         }
 
         public new void Insert(int index, T item)
@@ -107,13 +99,9 @@ namespace Dordenor.Sdk.Abstractions.Data
         {
             get
             {
-                T item;
-
                 // This getter has no range check, so an index out of range throws.
                 lock (locker)
-                    item = base[index];
-
-                return item;
+                    return base[index];
             }
             set
             {
